@@ -18,7 +18,7 @@ namespace EnterpriseLibraryContrib.Data.PostgreSQL {
 
 
 		protected override void DeriveParameters(DbCommand discoveryCommand) {
-			throw new Exception("The method or operation is not implemented.");
+			PgSqlCommandBuilder.DeriveParameters((PgSqlCommand)discoveryCommand);
 		}
 
 	}
